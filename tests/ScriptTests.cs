@@ -35,6 +35,7 @@ public class ScriptTests {
 		ToBackBtn back = new ToBackBtn { BackScene = "1_Lobby" };
 		Input.keyDown = KeyCode.None;
 		back.SendMessage("Update");
+		Assert.Equal("", output.ToString());
 		Input.keyDown = KeyCode.Escape;
 		back.SendMessage("Update");
 		Assert.Equal("play click\nload 1_Lobby\n", output.ToString());
