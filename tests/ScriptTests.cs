@@ -24,7 +24,7 @@ public class ScriptTests {
 	public void ButtonsClickAndLoadTheirScene () {
 		new Button_ToScene { NEXTSCENE = "5_Game" }.SendMessage("OnClick");
 		new Button_ToShop { STATE_IGAWDA = Button_ToShop.State_Toshop.FREE }.SendMessage("OnClick");
-		new Button_ToUpgrade { STATE_IGAWDA = Button_ToUpgrade.State_Toshop.UP4 }.SendMessage("OnClick");
+		new Button_ToUpgrade { STATE_IGAWDA = Button_ToUpgrade.State_ToUpgrade.UP4 }.SendMessage("OnClick");
 		Assert.Equal(2, PlayerPrefs.GetInt("SHOP"));
 		Assert.Equal(3, PlayerPrefs.GetInt("UPGRADE"));
 		Assert.Equal("play click\nload 5_Game\nplay click\nload 4_Shop\nplay click\nload 11_Upgrade\n", output.ToString());

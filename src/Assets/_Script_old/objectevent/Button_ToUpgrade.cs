@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class Button_ToUpgrade : MonoBehaviour {
 
-	public enum State_Toshop
+	public enum State_ToUpgrade
 	{
 		MINE,
 		UP2,
@@ -10,7 +10,7 @@ public class Button_ToUpgrade : MonoBehaviour {
 		UP4,
 	}
 	
-	public State_Toshop STATE_IGAWDA;
+	public State_ToUpgrade STATE_IGAWDA;
 	
 	
 	
@@ -21,22 +21,22 @@ public class Button_ToUpgrade : MonoBehaviour {
 		switch(STATE_IGAWDA)
 		{
 			
-		case	State_Toshop.MINE:
+		case	State_ToUpgrade.MINE:
 			
 			PlayerPrefs.SetInt("UPGRADE",0);
 			break;
 			
-		case	State_Toshop.UP2:
+		case	State_ToUpgrade.UP2:
 			
 			PlayerPrefs.SetInt("UPGRADE",1);
 			break;
 			
-		case	State_Toshop.UP3:
+		case	State_ToUpgrade.UP3:
 			
 			PlayerPrefs.SetInt("UPGRADE",2);
 			break;
 
-		case	State_Toshop.UP4:
+		case	State_ToUpgrade.UP4:
 			
 			PlayerPrefs.SetInt("UPGRADE",3);
 			break;
