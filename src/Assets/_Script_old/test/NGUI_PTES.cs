@@ -14,11 +14,11 @@ public class NGUI_PTES : MonoBehaviour {
 	// Update is called once per frame
 	void Update () {
 	
-		Vector3 Temp_POS = Worldcam.WorldToViewportPoint(OB_OBB.transform.position);
+		Vector3 Viewport_POS = Worldcam.WorldToViewportPoint(OB_OBB.transform.position);
 
-		transform.position = UIcam.ViewportToWorldPoint(Temp_POS);
+		transform.position = UIcam.ViewportToWorldPoint(Viewport_POS);
 
 		Debug.Log("position 3d: " + OB_OBB.transform.position);
-		Debug.Log("position ui: " + Temp_POS);
+		Debug.Log("position ui: " + Viewport_POS);
 	}
 }
