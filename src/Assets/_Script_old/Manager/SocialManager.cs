@@ -58,11 +58,11 @@ public class SocialManager : MonoBehaviour {
 		}
 	}
 	
-	public void Show_Leaderboard_Select (int numb_)
+	public void Show_Leaderboard_Select (int RankNum)
 	{
 		if(Prime31.PlayGameServices.isSignedIn()) 
 		{
-			Prime31.PlayGameServices.showLeaderboard(A_Rank[numb_]);
+			Prime31.PlayGameServices.showLeaderboard(A_Rank[RankNum]);
 		}
 		else 
 		{
